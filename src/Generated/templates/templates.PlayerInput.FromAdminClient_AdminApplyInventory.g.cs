@@ -1,0 +1,21 @@
+namespace Kiln.GameIds;
+
+public static partial class GameFieldNodes
+{
+    public readonly struct Templates_PlayerInput_FromAdminClient_AdminApplyInventory
+    {
+        private readonly string _p;
+        public Templates_PlayerInput_FromAdminClient_AdminApplyInventory(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+        public Field<uint> VersionData { get {
+            return new Field<uint>("templates", _p + ".versionData");
+        } }
+        public Field<System.Guid> InventoryGuid { get {
+            return new Field<System.Guid>("templates", _p + ".inventoryGuid");
+        } }
+        public Field<bool> ClearInventories { get {
+            return new Field<bool>("templates", _p + ".clearInventories");
+        } }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Kiln.GameIds;
+
+public static partial class GameFieldNodes
+{
+    public readonly struct Templates_PlayerInput_FromAdminClient_AdminSetCharacterLevel
+    {
+        private readonly string _p;
+        public Templates_PlayerInput_FromAdminClient_AdminSetCharacterLevel(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+        public Field<uint> VersionData { get {
+            return new Field<uint>("templates", _p + ".versionData");
+        } }
+        public Field<uint> TargetEntityId { get {
+            return new Field<uint>("templates", _p + ".targetEntityId");
+        } }
+        public Field<byte> Level { get {
+            return new Field<byte>("templates", _p + ".level");
+        } }
+    }
+}
