@@ -5,8 +5,6 @@ using System.Text.Json.Nodes;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 
-using static Kiln.Content.ContentValue;
-using static Kiln.TypedFields;
 
 namespace Kiln.GameIds
 {
@@ -54,6 +52,12 @@ namespace Kiln.GameIds
 
     public readonly partial struct Templates_NpcCommon_CurrentTargetPosition
     {
+        private readonly string _p;
+        public Templates_NpcCommon_CurrentTargetPosition(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => Path;
+        public Field<float> X => new("templates", Path + ".x");
+        public Field<float> Y => new("templates", Path + ".y");
         public Field<float> Z => new("templates", _p + ".z");
     }
 

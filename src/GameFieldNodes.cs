@@ -1,5 +1,4 @@
 using System;
-using Kiln.Typing;
 
 namespace Kiln.GameIds;
 
@@ -9,8 +8,13 @@ public static partial class GameFieldNodes
 
     public readonly partial struct Templates_ClientPlayerInput_Data_CursorInput_SelectObjectAction
     {
+        private readonly string _p;
+        public Templates_ClientPlayerInput_Data_CursorInput_SelectObjectAction(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+
         public Field<uint> VersionData => new("templates", _p + ".versionData");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_CursorInput_SelectObjectAction_SelectedObjectId SelectedObjectId => new(_p + ".selectedObjectId");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_CursorInput_SelectObjectAction_SelectedObjectId SelectedObjectId => new(_p + ".selectedObjectId");
     }
 
     // ── Templates_ClientPlayerInput_Data_CursorInput_ChangeGrowthLimitAction ──────
@@ -35,8 +39,8 @@ public static partial class GameFieldNodes
         public string Path => _p;
         public override string ToString() => _p;
 
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_CursorInput_PrimaryTransform PrimaryTransform => new(_p + ".primaryTransform");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_CursorInput_SecondaryTransform SecondaryTransform => new(_p + ".secondaryTransform");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_CursorInput_PrimaryTransform PrimaryTransform => new(_p + ".primaryTransform");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_CursorInput_SecondaryTransform SecondaryTransform => new(_p + ".secondaryTransform");
         public Field<GameEnums.CursorFlags> PrimaryFlags => new("templates", _p + ".primaryFlags");
         public Field<GameEnums.CursorFlags> SecondaryFlags => new("templates", _p + ".secondaryFlags");
         public Field<byte> HoveredVoxelMaterialId => new("templates", _p + ".hoveredVoxelMaterialId");
@@ -69,27 +73,27 @@ public static partial class GameFieldNodes
         public GameFieldNodes.Templates_ClientPlayerInput_Data_TeleportAction TeleportAction => new(_p + ".teleportAction");
         public GameFieldNodes.Templates_ClientPlayerInput_Data_UnlockSkillAction UnlockSkillAction => new(_p + ".unlockSkillAction");
         public GameFieldNodes.Templates_ClientPlayerInput_Data_TriggerKnowledgeAction TriggerKnowledgeAction => new(_p + ".triggerKnowledgeAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_SetPersonalProgressionAction SetPersonalProgressionAction => new(_p + ".setPersonalProgressionAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_SelectDialogOptionAction SelectDialogOptionAction => new(_p + ".selectDialogOptionAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_StopDialogOptionAction StopDialogOptionAction => new(_p + ".stopDialogOptionAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_NpcInputAction NpcInputAction => new(_p + ".npcInputAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_ChangeEquipmentAction ChangeEquipmentAction => new(_p + ".changeEquipmentAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_SwapEquipmentSetAction SwapEquipmentSetAction => new(_p + ".swapEquipmentSetAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_ItemAction ItemAction => new(_p + ".itemAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_CreateBuildingItemAction CreateBuildingItemAction => new(_p + ".createBuildingItemAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_CreateItemAction CreateItemAction => new(_p + ".createItemAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_FlameAltarAction FlameAltarAction => new(_p + ".flameAltarAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_LogicEntityConfigAction LogicEntityConfigAction => new(_p + ".logicEntityConfigAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_WaypointAction WaypointAction => new(_p + ".waypointAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_WeaponGemAction WeaponGemAction => new(_p + ".weaponGemAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_ParryAction ParryAction => new(_p + ".parryAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_AccountAction AccountAction => new(_p + ".accountAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_RedeemItemAction RedeemItemAction => new(_p + ".redeemItemAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_TriggerEmoteAction TriggerEmoteAction => new(_p + ".triggerEmoteAction");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_MovementStick MovementStick => new(_p + ".movementStick");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_SetPersonalProgressionAction SetPersonalProgressionAction => new(_p + ".setPersonalProgressionAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_SelectDialogOptionAction SelectDialogOptionAction => new(_p + ".selectDialogOptionAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_StopDialogOptionAction StopDialogOptionAction => new(_p + ".stopDialogOptionAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_NpcInputAction NpcInputAction => new(_p + ".npcInputAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_ChangeEquipmentAction ChangeEquipmentAction => new(_p + ".changeEquipmentAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_SwapEquipmentSetAction SwapEquipmentSetAction => new(_p + ".swapEquipmentSetAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_ItemAction ItemAction => new(_p + ".itemAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_CreateBuildingItemAction CreateBuildingItemAction => new(_p + ".createBuildingItemAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_CreateItemAction CreateItemAction => new(_p + ".createItemAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_FlameAltarAction FlameAltarAction => new(_p + ".flameAltarAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_LogicEntityConfigAction LogicEntityConfigAction => new(_p + ".logicEntityConfigAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_WaypointAction WaypointAction => new(_p + ".waypointAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_WeaponGemAction WeaponGemAction => new(_p + ".weaponGemAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_ParryAction ParryAction => new(_p + ".parryAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_AccountAction AccountAction => new(_p + ".accountAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_RedeemItemAction RedeemItemAction => new(_p + ".redeemItemAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_TriggerEmoteAction TriggerEmoteAction => new(_p + ".triggerEmoteAction");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_MovementStick MovementStick => new(_p + ".movementStick");
         public Field<GameEnums.DirectionalInputMode> MovementStickInputMode => new("templates", _p + ".movementStickInputMode");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_CameraRotationInput CameraRotationInput => new(_p + ".cameraRotationInput");
-        public GameFieldNodes.Templates_ClientPlayerInput_Data_TargetSelectionInput TargetSelectionInput => new(_p + ".targetSelectionInput");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_CameraRotationInput CameraRotationInput => new(_p + ".cameraRotationInput");
+        public GameFieldNodes.Templates_PlayerInput_FromClient_TargetSelectionInput TargetSelectionInput => new(_p + ".targetSelectionInput");
         public GameFieldNodes.Templates_ClientPlayerInput_Data_CursorInput CursorInput => new(_p + ".cursorInput");
         public Field<GameEnums.ClientPlayerStateMask> Mask => new("templates", _p + ".mask");
         public Field<GameEnums.PlayerDigitalInput> DigitalInput => new("templates", _p + ".digitalInput");

@@ -107,7 +107,7 @@ public static partial class GameFieldNodes
         public override string ToString() => _p;
 
         public Templates_ServerAnimationGraphInput_AnimationInputs_UintInputs_Element this[int index]
-            => new(FieldPath.Element(_p, index, HeaderSize: 8));
+            => new(FieldPath.Element(_p, index, stride: 8));
         public Templates_ServerAnimationGraphInput_AnimationInputs_UintInputs_Element All
             => new(_p + "[*]");
     }
@@ -155,7 +155,7 @@ public static partial class GameFieldNodes
         public override string ToString() => _p;
 
         public Templates_ServerAnimationGraphInput_AnimationInputs_IntInputs_Element this[int index]
-            => new(FieldPath.Element(_p, index, HeaderSize: 2));
+            => new(FieldPath.Element(_p, index, stride: 2));
         public Templates_ServerAnimationGraphInput_AnimationInputs_IntInputs_Element All
             => new(_p + "[*]");
     }
@@ -178,7 +178,7 @@ public static partial class GameFieldNodes
         public override string ToString() => _p;
 
         public Templates_ServerAnimationGraphInput_AnimationInputs_IdInputs_Element this[int index]
-            => new(FieldPath.Element(_p, index, HeaderSize: 4));
+            => new(FieldPath.Element(_p, index, stride: 4));
         public Templates_ServerAnimationGraphInput_AnimationInputs_IdInputs_Element All
             => new(_p + "[*]");
     }
@@ -388,7 +388,7 @@ public static partial class GameFieldNodes
         public override string ToString() => _p;
 
         public Templates_ServerAnimationGraphInput_PreviousAnimationInputs_UintInputs_Element this[int index]
-            => new(FieldPath.Element(_p, index, HeaderSize: 8));
+            => new(FieldPath.Element(_p, index, stride: 8));
         public Templates_ServerAnimationGraphInput_PreviousAnimationInputs_UintInputs_Element All
             => new(_p + "[*]");
     }
@@ -436,7 +436,7 @@ public static partial class GameFieldNodes
         public override string ToString() => _p;
 
         public Templates_ServerAnimationGraphInput_PreviousAnimationInputs_IntInputs_Element this[int index]
-            => new(FieldPath.Element(_p, index, HeaderSize: 2));
+            => new(FieldPath.Element(_p, index, stride: 2));
         public Templates_ServerAnimationGraphInput_PreviousAnimationInputs_IntInputs_Element All
             => new(_p + "[*]");
     }
@@ -459,7 +459,7 @@ public static partial class GameFieldNodes
         public override string ToString() => _p;
 
         public Templates_ServerAnimationGraphInput_PreviousAnimationInputs_IdInputs_Element this[int index]
-            => new(FieldPath.Element(_p, index, HeaderSize: 4));
+            => new(FieldPath.Element(_p, index, stride: 4));
         public Templates_ServerAnimationGraphInput_PreviousAnimationInputs_IdInputs_Element All
             => new(_p + "[*]");
     }

@@ -3,7 +3,7 @@ using System.Text.Json.Nodes;
 
 namespace Kiln.GameIds;
 
-using GameEnums;
+using static Kiln.GameIds.GameEnums;
 
 public static partial class GameFieldNodes {
 public readonly partial struct Templates_NpcDialog_DialogResource_TransitionLines { public Templates_NpcDialog_DialogResource_TransitionLines_Element this[string selector] => new(_p + "[" + selector + "]"); }

@@ -1,7 +1,5 @@
 using System;
 using System.Text.Json;
-using Kiln.Api;
-using Kiln.Content.Serialization;
 
 namespace Kiln.GameIds;
 

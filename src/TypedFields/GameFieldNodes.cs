@@ -1,4 +1,3 @@
-using Kiln.Api;
 using System;
 using System.Text.Json.Nodes;
 

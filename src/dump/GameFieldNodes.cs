@@ -1,4 +1,3 @@
-using Kiln.FieldPath;
 
 namespace Kiln.GameIds;
 #nullable disable

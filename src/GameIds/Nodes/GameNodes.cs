@@ -335,5 +335,85 @@ public static partial class GameFieldNodes
         public Templates_NetworkPlayerAttributes(string path) => _p = path;
         public string Path => _p;
         public override string ToString() => _p;
+        public Templates_NetworkPlayerAttributes_ArmorAttributes ArmorAttributes => new(_p + ".armorAttributes");
+        public Templates_NetworkPlayerAttributes_BaseAttributes BaseAttributes => new(_p + ".baseAttributes");
+        public Templates_NetworkPlayerAttributes_RevivieData RevivieData => new(_p + ".revivieData");
+    }
+    public readonly struct Templates_NetworkRangedWeapon
+    {
+        private readonly string _p;
+        public Templates_NetworkRangedWeapon(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NetworkSelectedTargets
+    {
+        private readonly string _p;
+        public Templates_NetworkSelectedTargets(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NetworkServerProgress
+    {
+        private readonly string _p;
+        public Templates_NetworkServerProgress(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NetworkStamina
+    {
+        private readonly string _p;
+        public Templates_NetworkStamina(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NetworkSubmerge
+    {
+        private readonly string _p;
+        public Templates_NetworkSubmerge(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NetworkToggleState
+    {
+        private readonly string _p;
+        public Templates_NetworkToggleState(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NetworkWildlife
+    {
+        private readonly string _p;
+        public Templates_NetworkWildlife(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NoBuildZone
+    {
+        private readonly string _p;
+        public Templates_NoBuildZone(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NonModalHint
+    {
+        private readonly string _p;
+        public Templates_NonModalHint(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NpcActionSequences
+    {
+        private readonly string _p;
+        public Templates_NpcActionSequences(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
+    }
+    public readonly struct Templates_NpcBed
+    {
+        private readonly string _p;
+        public Templates_NpcBed(string path) => _p = path;
+        public string Path => _p;
+        public override string ToString() => _p;
     }
 }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-using GameEnums;
+using static Kiln.GameIds.GameEnums;
 
 namespace Kiln.GameIds;
 

@@ -1,5 +1,4 @@
 using System;
-using Kiln.Api;
 
 namespace Kiln.GameIds;
 

@@ -9,12 +9,12 @@ public static partial class GameFieldNodes
     /// <summary>Intermediate node for <c>Templates_Enemy01BehaviorState</c>.</summary>
     public readonly partial struct Templates_Enemy01BehaviorState
     {
-        public Field<global::GameEnums.EnemyClass> EnemyClass => new("templates", _p + ".enemyClass");
-        public Field<global::GameEnums.EnemyFeatureMask> EnabledFeatures => new("templates", _p + ".enabledFeatures");
+        public Field<GameEnums.EnemyClass> EnemyClass => new("templates", _p + ".enemyClass");
+        public Field<GameEnums.EnemyFeatureMask> EnabledFeatures => new("templates", _p + ".enabledFeatures");
         public Field<float> ThreatFactor => new("templates", _p + ".threatFactor");
         public Field<string> DeathSignal => new("templates", _p + ".deathSignal");
         public Field<float> PushBackScale => new("templates", _p + ".pushBackScale");
-        public Field<global::GameEnums.HitReactionTypeMask> DisabledHitReactions => new("templates", _p + ".disabledHitReactions");
+        public Field<GameEnums.HitReactionTypeMask> DisabledHitReactions => new("templates", _p + ".disabledHitReactions");
         public Field<float> MaxHeightDiff => new("templates", _p + ".maxHeightDiff");
         public Templates_Enemy01BehaviorState_DefaultLocalBoundingBoxMin DefaultLocalBoundingBoxMin => new(_p + ".defaultLocalBoundingBoxMin");
         public Templates_Enemy01BehaviorState_DefaultLocalBoundingBoxMax DefaultLocalBoundingBoxMax => new(_p + ".defaultLocalBoundingBoxMax");
@@ -107,7 +107,7 @@ public static partial class GameFieldNodes
         public Templates_EnemyMarker(string path) => _p = path;
         public string Path => _p;
         public override string ToString() => _p;
-        public Field<global::GameEnums.EnemyMarkerType> MarkerType => new("templates", _p + ".markerType");
+        public Field<GameEnums.EnemyMarkerType> MarkerType => new("templates", _p + ".markerType");
         public Field<string> DefaultInteractSequence => new("templates", _p + ".defaultInteractSequence");
         public Field<bool> UseTargetOffset => new("templates", _p + ".useTargetOffset");
         public Templates_EnemyMarker_TargetOffset TargetOffset => new(_p + ".targetOffset");
@@ -118,8 +118,8 @@ public static partial class GameFieldNodes
         public Field<byte> MaxUsers => new("templates", _p + ".maxUsers");
         public Field<byte> MinHorizontalSpace => new("templates", _p + ".minHorizontalSpace");
         public Field<byte> MinTargetHorizontalSpace => new("templates", _p + ".minTargetHorizontalSpace");
-        public Field<global::GameEnums.EnemyFeatureMask> EnabledFeaturesOnMove => new("templates", _p + ".enabledFeaturesOnMove");
-        public Field<global::GameEnums.EnemyFeatureMask> DisabledFeaturesOnMove => new("templates", _p + ".disabledFeaturesOnMove");
+        public Field<GameEnums.EnemyFeatureMask> EnabledFeaturesOnMove => new("templates", _p + ".enabledFeaturesOnMove");
+        public Field<GameEnums.EnemyFeatureMask> DisabledFeaturesOnMove => new("templates", _p + ".disabledFeaturesOnMove");
     }
 
     /// <summary>Intermediate node for <c>Templates_EnemyMarkerCheck_Markers_Element_Position</c> (leaf-group).</summary>
@@ -143,7 +143,7 @@ public static partial class GameFieldNodes
         public override string ToString() => _p;
         public Templates_EnemyMarkerCheck_Markers_Element_Position Position => new(_p + ".position");
         public Field<uint> EntityId => new("templates", _p + ".entityId");
-        public Field<global::GameEnums.EnemyMarkerType> MarkerType => new("templates", _p + ".markerType");
+        public Field<GameEnums.EnemyMarkerType> MarkerType => new("templates", _p + ".markerType");
     }
 
     /// <summary>Intermediate node for <c>Templates_EnemyMarkerCheck_Markers</c> (leaf-group).</summary>
@@ -375,7 +375,7 @@ public static partial class GameFieldNodes
         public Templates_EnemyProjectileBehavior(string path) => _p = path;
         public string Path => _p;
         public override string ToString() => _p;
-        public Field<global::GameEnums.ProjectileMode> Mode => new("templates", _p + ".mode");
+        public Field<GameEnums.ProjectileMode> Mode => new("templates", _p + ".mode");
         public Field<byte> MaxTries => new("templates", _p + ".maxTries");
         public Field<float> Force => new("templates", _p + ".force");
         public Field<float> Arc => new("templates", _p + ".arc");
@@ -389,7 +389,7 @@ public static partial class GameFieldNodes
         public Templates_EnemyProjectileBehavior_TargetOffset TargetOffset => new(_p + ".targetOffset");
         public Templates_EnemyProjectileBehavior_RandomTargetOffset RandomTargetOffset => new(_p + ".randomTargetOffset");
         public Field<float> TargetOffsetY => new("templates", _p + ".targetOffsetY");
-        public Field<global::GameEnums.ProjectileTargetHeight> TargetHeight => new("templates", _p + ".targetHeight");
+        public Field<GameEnums.ProjectileTargetHeight> TargetHeight => new("templates", _p + ".targetHeight");
         public Field<bool> UseCirclingTarget => new("templates", _p + ".useCirclingTarget");
         public Templates_EnemyProjectileBehavior_CirclingTargetSettings CirclingTargetSettings => new(_p + ".circlingTargetSettings");
         public Field<string> ItemReference => new("templates", _p + ".itemReference");
@@ -455,8 +455,8 @@ public static partial class GameFieldNodes
         public string Path => _p;
         public override string ToString() => _p;
         public Field<string> IdleAnimation => new("templates", _p + ".idleAnimation");
-        public Field<global::GameEnums.EnemyFeatureMask> EnabledFeatures => new("templates", _p + ".enabledFeatures");
-        public Field<global::GameEnums.EnemyFeatureMask> DisabledFeatures => new("templates", _p + ".disabledFeatures");
+        public Field<GameEnums.EnemyFeatureMask> EnabledFeatures => new("templates", _p + ".enabledFeatures");
+        public Field<GameEnums.EnemyFeatureMask> DisabledFeatures => new("templates", _p + ".disabledFeatures");
     }
 
 }

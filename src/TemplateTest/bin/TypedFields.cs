@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json.Nodes;
-using Kiln.Api;
 using Kiln.Content;
 
 namespace Kiln.GameIds

@@ -1,6 +1,6 @@
 using System;
 using Kiln;
-using static Kiln.GameIds;
+using Kiln.GameIds;
 
 namespace TypedFields;
 

@@ -118,8 +118,8 @@ public static partial class GameFieldNodes
         public override string ToString() => _p;
         /// <summary>The <c>offset</c> property group.</summary>
         public Templates_ServerSlotAttachment_Offset Offset => new($"{_p}.offset");
-        public Field<global::Kiln.GameEnums.AttachmentTarget> AttachmentTarget => new("templates", _p + ".attachmentTarget");
-        public Field<global::Kiln.GameEnums.AttachmentSlot> AttachmentSlot => new("templates", _p + ".attachmentSlot");
+        public Field<global::Kiln.GameIds.GameEnums.AttachmentTarget> AttachmentTarget => new("templates", _p + ".attachmentTarget");
+        public Field<global::Kiln.GameIds.GameEnums.AttachmentSlot> AttachmentSlot => new("templates", _p + ".attachmentSlot");
         public Field<bool> IgnoreOrientation => new("templates", _p + ".ignoreOrientation");
         public Field<uint> AttachedToEntityId => new("templates", _p + ".attachedToEntityId");
         /// <summary>The <c>attachmentTransform</c> property group.</summary>
@@ -154,7 +154,7 @@ public static partial class GameFieldNodes
         public Field<bool> SupportsAimSnap => new("templates", _p + ".supportsAimSnap");
         public Field<bool> SupportsStickyAim => new("templates", _p + ".supportsStickyAim");
         public Field<bool> IterateHierarchyForLoS => new("templates", _p + ".iterateHierarchyForLoS");
-        public Field<global::Kiln.GameEnums.TargetImportance> TargetImportance => new("templates", _p + ".targetImportance");
+        public Field<global::Kiln.GameIds.GameEnums.TargetImportance> TargetImportance => new("templates", _p + ".targetImportance");
         public Field<float> SensorRadiusBoost => new("templates", _p + ".sensorRadiusBoost");
     }
 
@@ -275,7 +275,7 @@ public static partial class GameFieldNodes
         public Templates_ShroudForge_GemActionSequences_Element(string path) => _p = path;
         public string Path => _p;
         public override string ToString() => _p;
-        public Field<global::Kiln.GameEnums.WeaponGemActionType> GemAction => new("templates", _p + ".gemAction");
+        public Field<global::Kiln.GameIds.GameEnums.WeaponGemActionType> GemAction => new("templates", _p + ".gemAction");
         public Field<string> Sequence => new("templates", _p + ".sequence");
     }
 
@@ -442,7 +442,7 @@ public static partial class GameFieldNodes
         public Templates_SimpleTrapActor_OnDisarm OnDisarm => new($"{_p}.onDisarm");
         public Field<System.TimeSpan> TriggerCooldownTime => new("templates", _p + ".triggerCooldownTime");
         public Field<bool> TriggerOnHit => new("templates", _p + ".triggerOnHit");
-        public Field<global::Kiln.GameEnums.AttackCategoryMask> DisabledDamageTypes => new("templates", _p + ".disabledDamageTypes");
+        public Field<global::Kiln.GameIds.GameEnums.AttackCategoryMask> DisabledDamageTypes => new("templates", _p + ".disabledDamageTypes");
         public Field<string> IdleArmedAnimation => new("templates", _p + ".idleArmedAnimation");
         public Field<string> IdleDisarmedAnimation => new("templates", _p + ".idleDisarmedAnimation");
     }

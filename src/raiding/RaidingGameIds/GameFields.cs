@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json.Nodes;
-using Kiln.Content.Editing;
 using Kiln.GameIds;
 
 namespace Kiln.GameIds;

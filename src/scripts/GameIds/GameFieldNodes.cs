@@ -1,6 +1,5 @@
 #nullable enable
 using System;
-using Kiln.ContentRuntime;
 
 namespace Kiln.GameIds
 {

@@ -467,6 +467,10 @@ namespace Kiln.GameIds
             private readonly string _p;
             public Templates_ClientPlayerInput_Data_TriggerKnowledgeAction(string path) => _p = path;
             public string Path => _p;
+            public override string ToString() => _p;
+
+            public Templates_ClientPlayerInput_Data_TriggerKnowledgeAction_KnowledgeUnlockOperation KnowledgeUnlockOperation => new Templates_ClientPlayerInput_Data_TriggerKnowledgeAction_KnowledgeUnlockOperation(_p + ".knowledgeUnlockOperation");
+            public Field<uint> VersionData => new Field<uint>("templates", _p + ".versionData");
         }
     }
 }

@@ -8,9 +8,9 @@ public static partial class GameFieldNodes
 {
     public readonly partial struct Templates_ToggleNotifier_TargetAttachmentOffset_OrientationOffset
     {
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
-        public global::Kiln.Content.Field<float> W { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".w")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> W { get { return new global::Kiln.Field<float>("templates", (_p + ".w")); } }
     }
 
     public readonly struct Templates_ToggleNotifier_TargetAttachmentOffset
@@ -32,18 +32,18 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<System.TimeSpan> LastEvent { get { return new global::Kiln.Content.Field<System.TimeSpan>("templates", (_p + ".lastEvent")); } }
-        public global::Kiln.Content.Field<GameEnums.ToggleModifier> Flags { get { return new global::Kiln.Content.Field<GameEnums.ToggleModifier>("templates", (_p + ".flags")); } }
-        public global::Kiln.Content.Field<string> Notifier { get { return new global::Kiln.Content.Field<string>("templates", (_p + ".notifier")); } }
-        public global::Kiln.Content.Field<System.TimeSpan> Duration { get { return new global::Kiln.Content.Field<System.TimeSpan>("templates", (_p + ".duration")); } }
-        public global::Kiln.Content.Field<GameEnums.AttachmentSlot> SourceSlot { get { return new global::Kiln.Content.Field<GameEnums.AttachmentSlot>("templates", (_p + ".sourceSlot")); } }
+        public global::Kiln.Field<System.TimeSpan> LastEvent { get { return new global::Kiln.Field<System.TimeSpan>("templates", (_p + ".lastEvent")); } }
+        public global::Kiln.Field<GameEnums.ToggleModifier> Flags { get { return new global::Kiln.Field<GameEnums.ToggleModifier>("templates", (_p + ".flags")); } }
+        public global::Kiln.Field<string> Notifier { get { return new global::Kiln.Field<string>("templates", (_p + ".notifier")); } }
+        public global::Kiln.Field<System.TimeSpan> Duration { get { return new global::Kiln.Field<System.TimeSpan>("templates", (_p + ".duration")); } }
+        public global::Kiln.Field<GameEnums.AttachmentSlot> SourceSlot { get { return new global::Kiln.Field<GameEnums.AttachmentSlot>("templates", (_p + ".sourceSlot")); } }
         public Templates_ToggleNotifier_SourceAttachmentOffset SourceAttachmentOffset { get { return new Templates_ToggleNotifier_SourceAttachmentOffset(_p + ".sourceAttachmentOffset"); } }
-        public global::Kiln.Content.Field<bool> AttachToSource { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".attachToSource")); } }
-        public global::Kiln.Content.Field<GameEnums.AttachmentSlot> TargetSlot { get { return new global::Kiln.Content.Field<GameEnums.AttachmentSlot>("templates", (_p + ".targetSlot")); } }
+        public global::Kiln.Field<bool> AttachToSource { get { return new global::Kiln.Field<bool>("templates", (_p + ".attachToSource")); } }
+        public global::Kiln.Field<GameEnums.AttachmentSlot> TargetSlot { get { return new global::Kiln.Field<GameEnums.AttachmentSlot>("templates", (_p + ".targetSlot")); } }
         public Templates_ToggleNotifier_TargetAttachmentOffset TargetAttachmentOffset { get { return new Templates_ToggleNotifier_TargetAttachmentOffset(_p + ".targetAttachmentOffset"); } }
-        public global::Kiln.Content.Field<bool> AttachToTarget { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".attachToTarget")); } }
-        public global::Kiln.Content.Field<string> Sfx { get { return new global::Kiln.Content.Field<string>("templates", (_p + ".sfx")); } }
-        public global::Kiln.Content.Field<string> Vfx { get { return new global::Kiln.Content.Field<string>("templates", (_p + ".vfx")); } }
+        public global::Kiln.Field<bool> AttachToTarget { get { return new global::Kiln.Field<bool>("templates", (_p + ".attachToTarget")); } }
+        public global::Kiln.Field<string> Sfx { get { return new global::Kiln.Field<string>("templates", (_p + ".sfx")); } }
+        public global::Kiln.Field<string> Vfx { get { return new global::Kiln.Field<string>("templates", (_p + ".vfx")); } }
     }
 
     public readonly struct Templates_ToggleOnHit
@@ -53,8 +53,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<bool> CanToggleOn { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".canToggleOn")); } }
-        public global::Kiln.Content.Field<bool> CanToggleOff { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".canToggleOff")); } }
+        public global::Kiln.Field<bool> CanToggleOn { get { return new global::Kiln.Field<bool>("templates", (_p + ".canToggleOn")); } }
+        public global::Kiln.Field<bool> CanToggleOff { get { return new global::Kiln.Field<bool>("templates", (_p + ".canToggleOff")); } }
     }
 
     public readonly struct Templates_ToggleSubEntities
@@ -64,7 +64,7 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<GameEnums.ToggleModifier> ToggleModifier { get { return new global::Kiln.Content.Field<GameEnums.ToggleModifier>("templates", (_p + ".toggleModifier")); } }
+        public global::Kiln.Field<GameEnums.ToggleModifier> ToggleModifier { get { return new global::Kiln.Field<GameEnums.ToggleModifier>("templates", (_p + ".toggleModifier")); } }
     }
 
     public readonly struct Templates_ToggleTimer
@@ -74,10 +74,10 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<System.TimeSpan> Timer { get { return new global::Kiln.Content.Field<System.TimeSpan>("templates", (_p + ".timer")); } }
-        public global::Kiln.Content.Field<GameEnums.ToggleModifier> ToggleModifier { get { return new global::Kiln.Content.Field<GameEnums.ToggleModifier>("templates", (_p + ".toggleModifier")); } }
-        public global::Kiln.Content.Field<bool> TimerRunning { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".timerRunning")); } }
-        public global::Kiln.Content.Field<System.TimeSpan> LastToggleChange { get { return new global::Kiln.Content.Field<System.TimeSpan>("templates", (_p + ".lastToggleChange")); } }
+        public global::Kiln.Field<System.TimeSpan> Timer { get { return new global::Kiln.Field<System.TimeSpan>("templates", (_p + ".timer")); } }
+        public global::Kiln.Field<GameEnums.ToggleModifier> ToggleModifier { get { return new global::Kiln.Field<GameEnums.ToggleModifier>("templates", (_p + ".toggleModifier")); } }
+        public global::Kiln.Field<bool> TimerRunning { get { return new global::Kiln.Field<bool>("templates", (_p + ".timerRunning")); } }
+        public global::Kiln.Field<System.TimeSpan> LastToggleChange { get { return new global::Kiln.Field<System.TimeSpan>("templates", (_p + ".lastToggleChange")); } }
     }
 
     public readonly struct Templates_ToolDamageMod_DataStorage
@@ -87,8 +87,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> this[int index] { get { return new global::Kiln.Content.Field<float>("templates", global::Kiln.Content.FieldPath.Element(_p, index, 4)); } }
-        public global::Kiln.Content.Field<float> All { get { return new global::Kiln.Content.Field<float>("templates", (_p + "[*]")); } }
+        public global::Kiln.Field<float> this[int index] { get { return new global::Kiln.Field<float>("templates", global::Kiln.FieldPath.Element(_p, index, 4)); } }
+        public global::Kiln.Field<float> All { get { return new global::Kiln.Field<float>("templates", (_p + "[*]")); } }
     }
 
     public readonly struct Templates_ToolDamageMod
@@ -98,10 +98,10 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<uint> RootId { get { return new global::Kiln.Content.Field<uint>("templates", (_p + ".rootId")); } }
-        public global::Kiln.Content.Field<ushort> StorageOffset { get { return new global::Kiln.Content.Field<ushort>("templates", (_p + ".storageOffset")); } }
-        public global::Kiln.Content.Field<GameEnums.AttributeFlagsMask> Flags { get { return new global::Kiln.Content.Field<GameEnums.AttributeFlagsMask>("templates", (_p + ".flags")); } }
-        public global::Kiln.Content.Field<byte> StorageCount { get { return new global::Kiln.Content.Field<byte>("templates", (_p + ".storageCount")); } }
+        public global::Kiln.Field<uint> RootId { get { return new global::Kiln.Field<uint>("templates", (_p + ".rootId")); } }
+        public global::Kiln.Field<ushort> StorageOffset { get { return new global::Kiln.Field<ushort>("templates", (_p + ".storageOffset")); } }
+        public global::Kiln.Field<GameEnums.AttributeFlagsMask> Flags { get { return new global::Kiln.Field<GameEnums.AttributeFlagsMask>("templates", (_p + ".flags")); } }
+        public global::Kiln.Field<byte> StorageCount { get { return new global::Kiln.Field<byte>("templates", (_p + ".storageCount")); } }
         public Templates_ToolDamageMod_DataStorage DataStorage { get { return new Templates_ToolDamageMod_DataStorage(_p + ".dataStorage"); } }
     }
 
@@ -112,7 +112,7 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Transparency { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".transparency")); } }
+        public global::Kiln.Field<float> Transparency { get { return new global::Kiln.Field<float>("templates", (_p + ".transparency")); } }
     }
 
     public readonly struct Templates_TriggerBoxMultiSpawner
@@ -122,12 +122,12 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<string> EntityTemplate { get { return new global::Kiln.Content.Field<string>("templates", (_p + ".entityTemplate")); } }
-        public global::Kiln.Content.Field<bool> LinkDestroyToEventSender { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".linkDestroyToEventSender")); } }
-        public global::Kiln.Content.Field<bool> RandomizeOrientation { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".randomizeOrientation")); } }
-        public global::Kiln.Content.Field<bool> AllowSpawningInsidePlayerBase { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".allowSpawningInsidePlayerBase")); } }
-        public global::Kiln.Content.Field<System.TimeSpan> LastTriggerTime { get { return new global::Kiln.Content.Field<System.TimeSpan>("templates", (_p + ".lastTriggerTime")); } }
-        public global::Kiln.Content.Field<float> MinDistanceToEventSender { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".minDistanceToEventSender")); } }
+        public global::Kiln.Field<string> EntityTemplate { get { return new global::Kiln.Field<string>("templates", (_p + ".entityTemplate")); } }
+        public global::Kiln.Field<bool> LinkDestroyToEventSender { get { return new global::Kiln.Field<bool>("templates", (_p + ".linkDestroyToEventSender")); } }
+        public global::Kiln.Field<bool> RandomizeOrientation { get { return new global::Kiln.Field<bool>("templates", (_p + ".randomizeOrientation")); } }
+        public global::Kiln.Field<bool> AllowSpawningInsidePlayerBase { get { return new global::Kiln.Field<bool>("templates", (_p + ".allowSpawningInsidePlayerBase")); } }
+        public global::Kiln.Field<System.TimeSpan> LastTriggerTime { get { return new global::Kiln.Field<System.TimeSpan>("templates", (_p + ".lastTriggerTime")); } }
+        public global::Kiln.Field<float> MinDistanceToEventSender { get { return new global::Kiln.Field<float>("templates", (_p + ".minDistanceToEventSender")); } }
     }
 
     public readonly struct Templates_TriggerCollectionCompletionKnowledge_CompletionKnowledgeUnlockOperation_KnowledgeId
@@ -137,7 +137,7 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<uint> Id { get { return new global::Kiln.Content.Field<uint>("templates", (_p + ".id")); } }
+        public global::Kiln.Field<uint> Id { get { return new global::Kiln.Field<uint>("templates", (_p + ".id")); } }
     }
 
     public readonly struct Templates_TriggerCollectionCompletionKnowledge_CompletionKnowledgeUnlockOperation
@@ -148,8 +148,8 @@ public static partial class GameFieldNodes
         public override string ToString() { return _p; }
 
         public Templates_TriggerCollectionCompletionKnowledge_CompletionKnowledgeUnlockOperation_KnowledgeId KnowledgeId { get { return new Templates_TriggerCollectionCompletionKnowledge_CompletionKnowledgeUnlockOperation_KnowledgeId(_p + ".knowledgeId"); } }
-        public global::Kiln.Content.Field<GameEnums.KnowledgeType> Type { get { return new global::Kiln.Content.Field<GameEnums.KnowledgeType>("templates", (_p + ".type")); } }
-        public global::Kiln.Content.Field<uint> Value { get { return new global::Kiln.Content.Field<uint>("templates", (_p + ".value")); } }
+        public global::Kiln.Field<GameEnums.KnowledgeType> Type { get { return new global::Kiln.Field<GameEnums.KnowledgeType>("templates", (_p + ".type")); } }
+        public global::Kiln.Field<uint> Value { get { return new global::Kiln.Field<uint>("templates", (_p + ".value")); } }
     }
 
     public readonly struct Templates_TriggerCollectionCompletionKnowledge
@@ -169,9 +169,9 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
     }
 
     public readonly struct Templates_TriggerShape_Offset_WorldOffset
@@ -181,9 +181,9 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
     }
 
     public readonly struct Templates_TriggerShape_Offset_OrientationOffset
@@ -193,10 +193,10 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
-        public global::Kiln.Content.Field<float> W { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".w")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> W { get { return new global::Kiln.Field<float>("templates", (_p + ".w")); } }
     }
 
     public readonly struct Templates_TriggerShape_Offset
@@ -218,10 +218,10 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<GameEnums.TriggerShapeType> Shape { get { return new global::Kiln.Content.Field<GameEnums.TriggerShapeType>("templates", (_p + ".shape")); } }
-        public global::Kiln.Content.Field<float> RangeX { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".rangeX")); } }
-        public global::Kiln.Content.Field<float> RangeY { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".rangeY")); } }
-        public global::Kiln.Content.Field<float> RangeZ { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".rangeZ")); } }
+        public global::Kiln.Field<GameEnums.TriggerShapeType> Shape { get { return new global::Kiln.Field<GameEnums.TriggerShapeType>("templates", (_p + ".shape")); } }
+        public global::Kiln.Field<float> RangeX { get { return new global::Kiln.Field<float>("templates", (_p + ".rangeX")); } }
+        public global::Kiln.Field<float> RangeY { get { return new global::Kiln.Field<float>("templates", (_p + ".rangeY")); } }
+        public global::Kiln.Field<float> RangeZ { get { return new global::Kiln.Field<float>("templates", (_p + ".rangeZ")); } }
         public Templates_TriggerShape_Offset Offset { get { return new Templates_TriggerShape_Offset(_p + ".offset"); } }
     }
 
@@ -232,7 +232,7 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<uint> Value { get { return new global::Kiln.Content.Field<uint>("templates", (_p + ".value")); } }
+        public global::Kiln.Field<uint> Value { get { return new global::Kiln.Field<uint>("templates", (_p + ".value")); } }
     }
 
     public readonly struct Templates_TriggerSpawner_LogicSetup
@@ -243,7 +243,7 @@ public static partial class GameFieldNodes
         public override string ToString() { return _p; }
 
         public Templates_TriggerSpawner_LogicSetup_ConfigId ConfigId { get { return new Templates_TriggerSpawner_LogicSetup_ConfigId(_p + ".configId"); } }
-        public global::Kiln.Content.Field<sbyte> LevelOffset { get { return new global::Kiln.Content.Field<sbyte>("templates", (_p + ".levelOffset")); } }
+        public global::Kiln.Field<sbyte> LevelOffset { get { return new global::Kiln.Field<sbyte>("templates", (_p + ".levelOffset")); } }
     }
 
     public readonly struct Templates_TriggerSpawner
@@ -253,12 +253,12 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<string> EntityTemplate { get { return new global::Kiln.Content.Field<string>("templates", (_p + ".entityTemplate")); } }
-        public global::Kiln.Content.Field<uint> SpawnedEntityId { get { return new global::Kiln.Content.Field<uint>("templates", (_p + ".spawnedEntityId")); } }
+        public global::Kiln.Field<string> EntityTemplate { get { return new global::Kiln.Field<string>("templates", (_p + ".entityTemplate")); } }
+        public global::Kiln.Field<uint> SpawnedEntityId { get { return new global::Kiln.Field<uint>("templates", (_p + ".spawnedEntityId")); } }
         public Templates_TriggerSpawner_LogicSetup LogicSetup { get { return new Templates_TriggerSpawner_LogicSetup(_p + ".logicSetup"); } }
-        public global::Kiln.Content.Field<System.TimeSpan> SpawnTimeout { get { return new global::Kiln.Content.Field<System.TimeSpan>("templates", (_p + ".spawnTimeout")); } }
-        public global::Kiln.Content.Field<System.TimeSpan> NextAllowedSpawnTime { get { return new global::Kiln.Content.Field<System.TimeSpan>("templates", (_p + ".nextAllowedSpawnTime")); } }
-        public global::Kiln.Content.Field<bool> AllowSpawningInsidePlayerBase { get { return new global::Kiln.Content.Field<bool>("templates", (_p + ".allowSpawningInsidePlayerBase")); } }
+        public global::Kiln.Field<System.TimeSpan> SpawnTimeout { get { return new global::Kiln.Field<System.TimeSpan>("templates", (_p + ".spawnTimeout")); } }
+        public global::Kiln.Field<System.TimeSpan> NextAllowedSpawnTime { get { return new global::Kiln.Field<System.TimeSpan>("templates", (_p + ".nextAllowedSpawnTime")); } }
+        public global::Kiln.Field<bool> AllowSpawningInsidePlayerBase { get { return new global::Kiln.Field<bool>("templates", (_p + ".allowSpawningInsidePlayerBase")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_Sneak
@@ -268,8 +268,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_Walk
@@ -279,8 +279,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_Run
@@ -290,8 +290,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_Sprint
@@ -301,8 +301,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_SwimSlow
@@ -312,8 +312,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_SwimRun
@@ -323,8 +323,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_SwimSprint
@@ -334,8 +334,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_DiveSlow
@@ -345,8 +345,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_DiveRun
@@ -356,8 +356,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise_DiveSprint
@@ -367,8 +367,8 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> Range { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".range")); } }
-        public global::Kiln.Content.Field<float> Awareness { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".awareness")); } }
+        public global::Kiln.Field<float> Range { get { return new global::Kiln.Field<float>("templates", (_p + ".range")); } }
+        public global::Kiln.Field<float> Awareness { get { return new global::Kiln.Field<float>("templates", (_p + ".awareness")); } }
     }
 
     public readonly struct Templates_TriggerWalkingNoise
@@ -388,7 +388,7 @@ public static partial class GameFieldNodes
         public Templates_TriggerWalkingNoise_DiveSlow DiveSlow { get { return new Templates_TriggerWalkingNoise_DiveSlow(_p + ".diveSlow"); } }
         public Templates_TriggerWalkingNoise_DiveRun DiveRun { get { return new Templates_TriggerWalkingNoise_DiveRun(_p + ".diveRun"); } }
         public Templates_TriggerWalkingNoise_DiveSprint DiveSprint { get { return new Templates_TriggerWalkingNoise_DiveSprint(_p + ".diveSprint"); } }
-        public global::Kiln.Content.Field<System.TimeSpan> TriggerInterval { get { return new global::Kiln.Content.Field<System.TimeSpan>("templates", (_p + ".triggerInterval")); } }
+        public global::Kiln.Field<System.TimeSpan> TriggerInterval { get { return new global::Kiln.Field<System.TimeSpan>("templates", (_p + ".triggerInterval")); } }
     }
 
     public readonly struct Templates_UiInteractable
@@ -398,9 +398,9 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<uint> Handle { get { return new global::Kiln.Content.Field<uint>("templates", (_p + ".handle")); } }
-        public global::Kiln.Content.Field<uint> VerbId { get { return new global::Kiln.Content.Field<uint>("templates", (_p + ".verbId")); } }
-        public global::Kiln.Content.Field<float> HintRange { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".hintRange")); } }
+        public global::Kiln.Field<uint> Handle { get { return new global::Kiln.Field<uint>("templates", (_p + ".handle")); } }
+        public global::Kiln.Field<uint> VerbId { get { return new global::Kiln.Field<uint>("templates", (_p + ".verbId")); } }
+        public global::Kiln.Field<float> HintRange { get { return new global::Kiln.Field<float>("templates", (_p + ".hintRange")); } }
     }
 
     public readonly struct Templates_UiOffsets_HealthBarOffset_LocalOffset
@@ -410,9 +410,9 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
     }
 
     public readonly struct Templates_UiOffsets_HealthBarOffset_WorldOffset
@@ -422,9 +422,9 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
     }
 
     public readonly struct Templates_UiOffsets_HealthBarOffset_OrientationOffset
@@ -434,10 +434,10 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
-        public global::Kiln.Content.Field<float> W { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".w")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> W { get { return new global::Kiln.Field<float>("templates", (_p + ".w")); } }
     }
 
     public readonly struct Templates_UiOffsets_HealthBarOffset
@@ -459,9 +459,9 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
     }
 
     public readonly struct Templates_UiOffsets_InteractionPromptOffset_WorldOffset
@@ -471,9 +471,9 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
     }
 
     public readonly struct Templates_UiOffsets_InteractionPromptOffset_OrientationOffset
@@ -483,10 +483,10 @@ public static partial class GameFieldNodes
         public string Path { get { return _p; } }
         public override string ToString() { return _p; }
 
-        public global::Kiln.Content.Field<float> X { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".x")); } }
-        public global::Kiln.Content.Field<float> Y { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".y")); } }
-        public global::Kiln.Content.Field<float> Z { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".z")); } }
-        public global::Kiln.Content.Field<float> W { get { return new global::Kiln.Content.Field<float>("templates", (_p + ".w")); } }
+        public global::Kiln.Field<float> X { get { return new global::Kiln.Field<float>("templates", (_p + ".x")); } }
+        public global::Kiln.Field<float> Y { get { return new global::Kiln.Field<float>("templates", (_p + ".y")); } }
+        public global::Kiln.Field<float> Z { get { return new global::Kiln.Field<float>("templates", (_p + ".z")); } }
+        public global::Kiln.Field<float> W { get { return new global::Kiln.Field<float>("templates", (_p + ".w")); } }
     }
 
     public readonly struct Templates_UiOffsets_InteractionPromptOffset

@@ -1,4 +1,3 @@
-using Kiln.Sdk;
 using Kiln.GameIds;
 
 // ---- Kiln.GameIds/GameFieldNodes.cs ----

@@ -2,7 +2,6 @@ using System;
 using System.Text.Json.Nodes;
 using System.IO.Compression;
 using System.Text.Json.Serialization;
-using Kiln.Api;
 using Kiln.Content;
 using Kiln.GameIds;
 using System.Text.Json;
