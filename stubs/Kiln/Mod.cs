@@ -8,8 +8,8 @@ namespace Kiln;
 
 public abstract class Mod
 {
-    public GameContent Content { get; set; } = null!;
-    public Log Log { get; set; } = null!;
+    public GameContent Content { get; init; } = null!;
+    public Log Log { get; init; } = null!;
 
     public abstract void OnLoad();
 }
