@@ -35,7 +35,7 @@ public sealed class GameContent
                 ?? throw new KeyNotFoundException($"{table}: no record {clone.Base} to clone");
             record["name"] = clone.Name;
             record["guid"] = clone.Guid.ToString();
-            _data[table]![clone.Name] = record;
+            Write(_data, Steps(table, clone.Name, ""), 0, record);
             foreach (var (fieldTable, path, value) in clone.Values)
                 Write(_data, Steps(fieldTable, clone.Name, path), 0, value);
         }
